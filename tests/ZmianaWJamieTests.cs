@@ -21,7 +21,7 @@ namespace Lormebex.Tests
 			module.Initialize();
 		}
 
-		private void Type(string lok, string x, string y, string z, bool plp)
+		private void TypeIntoSection(string lok, string x, string y, string z, bool plp)
 		{
 			section.Lokalizacja.Text = lok;
 			section.WYmiaryX.Text = x;
@@ -83,7 +83,7 @@ namespace Lormebex.Tests
 		[Fact]
 		public void GetDataReadsTheSectionBack()
 		{
-			Type("dno macicy", "12,5", "4", "3", true);
+			TypeIntoSection("dno macicy", "12,5", "4", "3", true);
 			module.GetData(section);
 			Assert.Equal("dno macicy", module.GetString(ZmianaWJamieDataModule.LOK_KEY));
 			Assert.Equal(12.5, module.GetDouble(ZmianaWJamieDataModule.WYM_X_KEY));
@@ -101,7 +101,7 @@ namespace Lormebex.Tests
 		[Fact]
 		public void FillRenderWritesTheReportLine()
 		{
-			Type("dno macicy", "12,5", "4", "3", true);
+			TypeIntoSection("dno macicy", "12,5", "4", "3", true);
 			module.GetData(section);
 			Assert.Equal("lokalizacja: dno macicy, wymiary: 12.5\u00A0mm\u00A0x\u00A04\u00A0mm\u00A0x\u00A03\u00A0mm, najpewniej polip(y) endometrialny(e)" + Environment.NewLine, module.FillRender(new Render()).ToString());
 
