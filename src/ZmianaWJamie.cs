@@ -12,10 +12,9 @@ namespace Lormebex.Ginekologia
 	{
 		public Lormebex.Common.NumericTextBox WymiaryY;
 		/// <summary>
-		/// The X field sits first in tab order at the left; the casing of this name is referenced
-		/// by the data module and must stay as is.
+		/// The X field sits first in tab order at the left.
 		/// </summary>
-		public Lormebex.Common.NumericTextBox WYmiaryX;
+		public Lormebex.Common.NumericTextBox WymiaryX;
 		private System.Windows.Forms.Label label6;
 		private System.Windows.Forms.Label label5;
 		private System.Windows.Forms.Label label4;
@@ -57,7 +56,7 @@ namespace Lormebex.Ginekologia
 		private void InitializeComponent()
 		{
       WymiaryY = new Lormebex.Common.NumericTextBox();
-      WYmiaryX = new Lormebex.Common.NumericTextBox();
+      WymiaryX = new Lormebex.Common.NumericTextBox();
       label6 = new System.Windows.Forms.Label();
       label5 = new System.Windows.Forms.Label();
       label4 = new System.Windows.Forms.Label();
@@ -82,19 +81,19 @@ namespace Lormebex.Ginekologia
       WymiaryY.Text = "0";
       WymiaryY.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       // 
-      // WYmiaryX
+      // WymiaryX
       // 
-      WYmiaryX.AllowFloat = true;
-      WYmiaryX.BackColor = System.Drawing.SystemColors.Window;
-      WYmiaryX.DefaultBgColor = System.Drawing.SystemColors.Window;
-      WYmiaryX.InvalidValueColor = System.Drawing.Color.Tomato;
-      WYmiaryX.Location = new System.Drawing.Point(63, 24);
-      WYmiaryX.MaxLength = 20;
-      WYmiaryX.Name = "WYmiaryX";
-      WYmiaryX.Size = new System.Drawing.Size(40, 20);
-      WYmiaryX.TabIndex = 1;
-      WYmiaryX.Text = "0";
-      WYmiaryX.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+      WymiaryX.AllowFloat = true;
+      WymiaryX.BackColor = System.Drawing.SystemColors.Window;
+      WymiaryX.DefaultBgColor = System.Drawing.SystemColors.Window;
+      WymiaryX.InvalidValueColor = System.Drawing.Color.Tomato;
+      WymiaryX.Location = new System.Drawing.Point(63, 24);
+      WymiaryX.MaxLength = 20;
+      WymiaryX.Name = "WymiaryX";
+      WymiaryX.Size = new System.Drawing.Size(40, 20);
+      WymiaryX.TabIndex = 1;
+      WymiaryX.Text = "0";
+      WymiaryX.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       // 
       // label6
       // 
@@ -182,7 +181,7 @@ namespace Lormebex.Ginekologia
       Controls.Add(label1);
       Controls.Add(checkBoxPlp);
       Controls.Add(WymiaryY);
-      Controls.Add(WYmiaryX);
+      Controls.Add(WymiaryX);
       Controls.Add(label6);
       Controls.Add(label5);
       Controls.Add(label4);

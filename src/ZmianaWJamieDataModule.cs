@@ -37,7 +37,7 @@ namespace Lormebex.Ginekologia
 			{
 				ZmianaWJamie s = control as ZmianaWJamie;
 				map.Register(LOK_KEY, s.Lokalizacja, typeof(string));
-				map.Register(WYM_X_KEY, s.WYmiaryX, typeof(double));
+				map.Register(WYM_X_KEY, s.WymiaryX, typeof(double));
 				map.Register(WYM_Y_KEY, s.WymiaryY, typeof(double));
 				map.Register(WYM_Z_KEY, s.WymiaryZ, typeof(double));
 			}

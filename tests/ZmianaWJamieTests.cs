@@ -24,7 +24,7 @@ namespace Lormebex.Tests
 		private void TypeIntoSection(string lok, string x, string y, string z, bool plp)
 		{
 			section.Lokalizacja.Text = lok;
-			section.WYmiaryX.Text = x;
+			section.WymiaryX.Text = x;
 			section.WymiaryY.Text = y;
 			section.WymiaryZ.Text = z;
 			section.checkBoxPlp.Checked = plp;
@@ -48,7 +48,7 @@ namespace Lormebex.Tests
 		[Fact]
 		public void NumericFieldFlagsTextThatIsNotANumber()
 		{
-			NumericTextBox x = section.WYmiaryX;
+			NumericTextBox x = section.WymiaryX;
 			Assert.Equal(SystemColors.Window, x.BackColor);
 			foreach (string bad in new string[] { "4x", "", "12.5" })
 			{
@@ -68,7 +68,7 @@ namespace Lormebex.Tests
 		public void SetDataShowsTheModuleValues()
 		{
 			module.SetData(section);
-			Assert.Equal(new string[] { "", "0", "0", "0" }, new string[] { section.Lokalizacja.Text, section.WYmiaryX.Text, section.WymiaryY.Text, section.WymiaryZ.Text });
+			Assert.Equal(new string[] { "", "0", "0", "0" }, new string[] { section.Lokalizacja.Text, section.WymiaryX.Text, section.WymiaryY.Text, section.WymiaryZ.Text });
 			Assert.False(section.checkBoxPlp.Checked);
 
 			module[ZmianaWJamieDataModule.LOK_KEY] = "trzon";
@@ -76,7 +76,7 @@ namespace Lormebex.Tests
 			module[ZmianaWJamieDataModule.PLP_KEY] = true;
 			module.SetData(section);
 			Assert.Equal("trzon", section.Lokalizacja.Text);
-			Assert.Equal("12,5", section.WYmiaryX.Text);
+			Assert.Equal("12,5", section.WymiaryX.Text);
 			Assert.True(section.checkBoxPlp.Checked);
 		}
 
